@@ -1,0 +1,17 @@
+using Microsoft.AspNetCore.Http;
+using System;
+using System.Collections.Generic;
+
+namespace evsaNor.Sync.Types.Offer
+{
+    /// <summary>
+    /// Posted correction step for an initial offer, with its uploaded files.
+    /// </summary>
+    public class B2BCorrection
+    {
+        public Guid StatusId{ get; set; }
+        public Guid InitialOfferId{ get; set; }
+        public string OfferStatusComment{ get; set; }
+        public List<IFormFile> Files { get; set; }
+    }
+}

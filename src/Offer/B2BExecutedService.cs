@@ -1,0 +1,17 @@
+using Microsoft.AspNetCore.Http;
+using System;
+using System.Collections.Generic;
+
+namespace evsaNor.Sync.Types.Offer
+{
+    /// <summary>
+    /// Posted result of an executed service, with its uploaded files.
+    /// </summary>
+    public class B2BExecutedService
+    {
+        public Guid StatusId{ get; set; }
+        public Guid InitialOfferId{ get; set; }
+        public string OfferStatusComment{ get; set; }
+        public List<IFormFile> Files { get; set; }
+    }
+}

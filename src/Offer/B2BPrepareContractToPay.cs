@@ -1,0 +1,15 @@
+using evsaNor.Sync.Types.B2BDictionaies;
+using System.Collections.Generic;
+
+namespace evsaNor.Sync.Types.Offer
+{
+    /// <summary>
+    /// Status choices for the contract-to-pay step.
+    /// </summary>
+    public class B2BPrepareContractToPay
+    {
+        public List<B2BDictionaryDropdown> Statuses { get; set; }
+        public int? LP { get; set; }
+        public int TypeId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace evsaNor.Sync.Types.UserAccount
+{
+    /// <summary>
+    /// Carries only a login name.
+    /// </summary>
+    public class UserData
+    {
+        public string Login { get; set; }
+    }
+}
