@@ -1,4 +1,4 @@
-using ConstantValues;
+using evsaNor.Sync.ConstantValues;
 using System;
 
 namespace evsaNor.Sync.Exceptions

@@ -1,0 +1,9 @@
+namespace evsaNor.Sync.Types
+{
+    /// <summary>
+    /// One consent of a user.
+    /// </summary>
+    public class B2BDictionaryAssent
+    {
+    }
+}

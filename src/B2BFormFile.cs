@@ -1,0 +1,9 @@
+namespace evsaNor.Sync.Types
+{
+    /// <summary>
+    /// A file posted with a multipart form.
+    /// </summary>
+    public class B2BFormFile
+    {
+    }
+}

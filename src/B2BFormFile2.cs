@@ -1,0 +1,9 @@
+namespace evsaNor.Sync.Types
+{
+    /// <summary>
+    /// A file stored with an offer, an initial offer or a product.
+    /// </summary>
+    public class B2BFormFile2
+    {
+    }
+}

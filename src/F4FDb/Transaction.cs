@@ -1,0 +1,9 @@
+namespace evsaNor.Sync.Types.F4FDb
+{
+    /// <summary>
+    /// A synced transaction record.
+    /// </summary>
+    public class Transaction : BaseItem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace evsaNor.Sync.ConstantValues
+{
+    /// <summary>
+    /// Dictionary statuses of initial offers and offers.
+    /// </summary>
+    public enum DictionaryStatuses
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace evsaNor.Sync.ConstantValues
+{
+    /// <summary>
+    /// Error codes of the application.
+    /// </summary>
+    public enum F4FApplicationError
+    {
+        UNKNOWN
+    }
+}
