@@ -42,6 +42,7 @@ namespace evsaNor.Sync.Types.Tests
             Assert.False(comparer.Equals(food, new Marker { Name = "Food", RecordDeleted = true }));
             Assert.True(comparer.Equals(food, new Marker { Id = food.Id, Name = "Other" }));
             Assert.False(comparer.Equals(null, null));
+            Assert.Single(new[] { food, new Marker { Name = "FOOD " } }.Distinct(comparer));
         }
 
         [Fact]
@@ -52,6 +53,7 @@ namespace evsaNor.Sync.Types.Tests
 
             Assert.True(comparer.Equals(food, new SubCategory { Name = "food", ParentGroup = new ForeignKeyInfo { Name = " HOME" } }));
             Assert.False(comparer.Equals(food, new SubCategory { Name = "Food", ParentGroup = new ForeignKeyInfo { Name = "Work" } }));
+            Assert.Single(new[] { food, new SubCategory { Name = "food", ParentGroup = new ForeignKeyInfo { Name = "Home" } } }.Distinct(comparer));
         }
 
         [Fact]

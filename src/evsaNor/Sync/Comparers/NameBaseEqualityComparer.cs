@@ -23,8 +23,8 @@ namespace evsaNor.Sync.Comparers
 
         public int GetHashCode(NamedBaseItem obj)
         {
-            // The hash comes from the Id only.
-            return obj.Id.ToString().GetHashCode();
+            // Items equal by name may differ in Id, so all share one hash and Equals decides.
+            return 0;
         }
     }
 }

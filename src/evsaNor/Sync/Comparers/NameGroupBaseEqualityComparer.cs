@@ -26,7 +26,8 @@ namespace evsaNor.Sync.Comparers
 
         public int GetHashCode(NamedGroupedBaseItem obj)
         {
-            return obj.Id.ToString().GetHashCode();
+            // Items equal by name may differ in Id, so all share one hash and Equals decides.
+            return 0;
         }
     }
 }
